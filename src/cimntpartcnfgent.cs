@@ -4,13 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Bsp;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using System.Xml;
 using System.Messaging;
-using Ramco.VW.RT.IO;
-using Ramco.Services.DynamicReflection;
 using System.Xml.XPath;
 
 namespace cimntpartcnfg_
