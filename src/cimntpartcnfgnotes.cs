@@ -26,9 +26,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -108,9 +106,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable;
-
-                return GlobalVariable = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -734,9 +730,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -751,9 +745,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -768,9 +760,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -785,9 +775,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -802,9 +790,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -819,9 +805,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl Control;
-
-                return Control = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -1136,9 +1120,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable;
-
-                return GlobalVariable = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -1153,9 +1135,7 @@ namespace cimntpartcnfg_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable GlobalVariable;
-
-                return GlobalVariable = null;
+                return null;
             }
             catch (Exception e)
             {
@@ -2314,7 +2294,7 @@ namespace cimntpartcnfg_
                 IMessage userMessages = sessManager.GetMessageObject();
                 userMessages.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception te)
+            catch (Exception)
             {
             }
 
