@@ -38,7 +38,7 @@ namespace cimntpartcnfg_
                 // The IILBO entry points label their messages with the literal "ep_ui_prf", while
                 // the hook groups below use the class name. The label together with the ILBO code
                 // tells where a message came from.
-                FillMessageObject("ep_ui_prf" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.1
+                FillMessageObject("ep_ui_prf" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 // Wrapping in a new System.Exception keeps the caught exception as InnerException
                 // and reuses its message. The thrown type is always Exception, so a caller
                 // catching a specific type such as XmlException will not match it and has to look
@@ -61,7 +61,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.2
+                FillMessageObject("ep_ui_prf" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -81,7 +81,7 @@ namespace cimntpartcnfg_
             {
                 // The label includes sValue verbatim, so the value being set appears in the
                 // session message.
-                FillMessageObject("ep_ui_prf" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);//500011.1.4.8.8.5.11.9.3
+                FillMessageObject("ep_ui_prf" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -99,7 +99,7 @@ namespace cimntpartcnfg_
             {
                 // The label embeds nodeScreenInfo.OuterXml, so the whole screen XML node is copied
                 // into the session message text.
-                FillMessageObject("ep_ui_prf" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.4
+                FillMessageObject("ep_ui_prf" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -115,7 +115,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);//500011.1.4.8.8.5.11.9.5
+                FillMessageObject("ep_ui_prf" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -139,7 +139,7 @@ namespace cimntpartcnfg_
             {
                 // This IILBO entry point rethrows, so a failure here reaches the caller as an
                 // exception, while the PerformTask_ hooks report failure through a false result.
-                FillMessageObject("ep_ui_prf" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.6
+                FillMessageObject("ep_ui_prf" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -158,7 +158,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.7
+                FillMessageObject("ep_ui_prf" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -177,7 +177,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.8
+                FillMessageObject("ep_ui_prf" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -196,7 +196,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "PreProcess2()", "ILBO0012", ex.Message);//500011.1.4.8.8.5.11.9.9
+                FillMessageObject("ep_ui_prf" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -215,7 +215,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "PreProcess3()", "ILBO0013", ex.Message);//500011.1.4.8.8.5.11.9.10
+                FillMessageObject("ep_ui_prf" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -230,7 +230,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.0
+                FillMessageObject("ep_ui_prf" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -247,7 +247,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);//500011.1.4.8.8.5.11.9.11
+                FillMessageObject("ep_ui_prf" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -266,7 +266,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);//500011.1.4.8.8.5.11.9.12
+                FillMessageObject("ep_ui_prf" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -282,7 +282,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);//500011.1.4.8.8.5.11.9.13
+                FillMessageObject("ep_ui_prf" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -301,7 +301,7 @@ namespace cimntpartcnfg_
             {
                 // sContextValue is an object joined into the label by string concatenation, which
                 // uses its ToString. A null value contributes an empty string.
-                FillMessageObject("ep_ui_prf" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);//500011.1.4.8.8.5.11.9.14
+                FillMessageObject("ep_ui_prf" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -321,7 +321,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);//500011.1.4.8.8.5.11.9.15
+                FillMessageObject("ep_ui_prf" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -472,7 +472,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);//500011.1.4.8.8.5.11.9.16
+                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -490,7 +490,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);//500011.1.4.8.8.5.11.9.17
+                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -508,7 +508,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);//500011.1.4.8.8.5.11.9.18
+                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -522,7 +522,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);//500011.1.4.8.8.5.11.9.19
+                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -540,7 +540,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);//500011.1.4.8.8.5.11.9.20
+                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -554,7 +554,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);//500011.1.4.8.8.5.11.9.21
+                FillMessageObject("cimntpartcnfgent" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -572,7 +572,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.22
+                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -586,7 +586,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.23
+                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -600,7 +600,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.24
+                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -614,7 +614,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.25
+                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -631,7 +631,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.26
+                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -645,7 +645,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);//500011.1.4.8.8.5.11.9.27
+                FillMessageObject("cimntpartcnfgent" + " : " + "ResetControls()", "ILBO0002", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -663,7 +663,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.28
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -677,7 +677,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.29
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -695,7 +695,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.30
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -709,7 +709,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.31
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -726,7 +726,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.32
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -739,7 +739,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.33
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -755,7 +755,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.34
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -769,7 +769,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);//500011.1.4.8.8.5.11.9.35
+                FillMessageObject("cimntpartcnfgent" + " : " + "AddViewInfo()", "ILBO0003", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -787,7 +787,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.36
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -802,7 +802,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.37
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -820,7 +820,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.38
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -835,7 +835,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.39
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -854,7 +854,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.40
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -869,7 +869,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);//500011.1.4.8.8.5.11.9.41
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -888,7 +888,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.42
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -903,7 +903,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.43
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -917,7 +917,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.44
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -932,7 +932,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.45
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -951,7 +951,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.46
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -966,7 +966,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);//500011.1.4.8.8.5.11.9.47
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -985,7 +985,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.48
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1004,7 +1004,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.49
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1019,7 +1019,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.50
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1034,7 +1034,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.51
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1052,7 +1052,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.52
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1066,7 +1066,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);//500011.1.4.8.8.5.11.9.53
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1084,7 +1084,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);//500011.1.4.8.8.5.11.9.54
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1098,7 +1098,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);//500011.1.4.8.8.5.11.9.55
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1114,7 +1114,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);//500011.1.4.8.8.5.11.9.56
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1128,7 +1128,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);//500011.1.4.8.8.5.11.9.57
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1145,7 +1145,7 @@ namespace cimntpartcnfg_
                 // The catch variable is named exc because C# does not allow a local to reuse the
                 // name of the parameter ex in the same method. The ref parameter ex is left
                 // exactly as passed in.
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);//500011.1.4.8.8.5.11.9.58
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1158,7 +1158,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);//500011.1.4.8.8.5.11.9.59
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1177,7 +1177,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);//500011.1.4.8.8.5.11.9.60
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1192,7 +1192,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);//500011.1.4.8.8.5.11.9.61
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1217,7 +1217,7 @@ namespace cimntpartcnfg_
                 // PerformTask hooks record the message and return false instead of rethrowing, so
                 // the exception stops here. A caller sees only the false result and the entry in
                 // the session message list.
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.62
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1237,7 +1237,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.63
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1257,7 +1257,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.64
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1273,7 +1273,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.65
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1292,7 +1292,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.66
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1308,7 +1308,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.67
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1328,7 +1328,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.68
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1344,7 +1344,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.69
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1363,7 +1363,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.70
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1379,7 +1379,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);//500011.1.4.8.8.5.11.9.71
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1399,7 +1399,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);//500011.1.4.8.8.5.11.9.72
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }
@@ -1415,7 +1415,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);//500011.1.4.8.8.5.11.9.73
+                FillMessageObject("cimntpartcnfgent" + " : " + "PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
                 return false;
             }
         }
@@ -1433,7 +1433,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.74
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1447,7 +1447,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.75
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1465,7 +1465,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.76
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1479,7 +1479,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.77
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1493,7 +1493,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.78
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1507,7 +1507,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);//500011.1.4.8.8.5.11.9.79
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1524,7 +1524,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);//500011.1.4.8.8.5.11.9.80
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1538,7 +1538,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);//500011.1.4.8.8.5.11.9.81
+                FillMessageObject("cimntpartcnfgent" + " : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1557,7 +1557,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.82
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1573,7 +1573,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.83
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1591,7 +1591,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.84
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1607,7 +1607,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.85
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1626,7 +1626,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", exc.Message);//500011.1.4.8.8.5.11.9.86
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1642,7 +1642,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", exc.Message);//500011.1.4.8.8.5.11.9.87
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1661,7 +1661,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);//500011.1.4.8.8.5.11.9.88
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1677,7 +1677,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);//500011.1.4.8.8.5.11.9.89
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1694,7 +1694,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.90
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1707,7 +1707,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.91
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1722,7 +1722,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);//500011.1.4.8.8.5.11.9.92
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1738,7 +1738,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);//500011.1.4.8.8.5.11.9.93
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1754,7 +1754,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", exc.Message);//500011.1.4.8.8.5.11.9.94
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1770,7 +1770,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", exc.Message);//500011.1.4.8.8.5.11.9.95
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess2()", "ILBO0012", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1789,7 +1789,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);//500011.1.4.8.8.5.11.9.96
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1805,7 +1805,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);//500011.1.4.8.8.5.11.9.97
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1822,7 +1822,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.98
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1835,7 +1835,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);//500011.1.4.8.8.5.11.9.99
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1850,7 +1850,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);//500011.1.4.8.8.5.11.9.100
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1866,7 +1866,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);//500011.1.4.8.8.5.11.9.01
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1882,7 +1882,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", exc.Message);//500011.1.4.8.8.5.11.9.02
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1898,7 +1898,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", exc.Message);//500011.1.4.8.8.5.11.9.03
+                FillMessageObject("cimntpartcnfgent" + " : " + "PreProcess3()", "ILBO0013", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1917,7 +1917,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);//500011.1.4.8.8.5.11.9.04
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1932,7 +1932,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);//500011.1.4.8.8.5.11.9.05
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1949,7 +1949,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);//500011.1.4.8.8.5.11.9.06
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1964,7 +1964,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);//500011.1.4.8.8.5.11.9.07
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1979,7 +1979,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);//500011.1.4.8.8.5.11.9.08
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -1994,7 +1994,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);//500011.1.4.8.8.5.11.9.09
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2012,7 +2012,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);//500011.1.4.8.8.5.11.9.10
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2026,7 +2026,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);//500011.1.4.8.8.5.11.9.11
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2039,7 +2039,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);//500011.1.4.8.8.5.11.9.12
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2053,7 +2053,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);//500011.1.4.8.8.5.11.9.13
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2066,7 +2066,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);//500011.1.4.8.8.5.11.9.14
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2080,7 +2080,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);//500011.1.4.8.8.5.11.9.15
+                FillMessageObject("cimntpartcnfgent" + " : " + "SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2098,7 +2098,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);//500011.1.4.8.8.5.11.9.16
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2112,7 +2112,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);//500011.1.4.8.8.5.11.9.17
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2125,7 +2125,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);//500011.1.4.8.8.5.11.9.18
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2139,7 +2139,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);//500011.1.4.8.8.5.11.9.19
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2157,7 +2157,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);//500011.1.4.8.8.5.11.9.20
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2171,7 +2171,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);//500011.1.4.8.8.5.11.9.21
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2189,7 +2189,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);//500011.1.4.8.8.5.11.9.22
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2203,7 +2203,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);//500011.1.4.8.8.5.11.9.23
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2223,7 +2223,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);//500011.1.4.8.8.5.11.9.24
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2241,7 +2241,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);//500011.1.4.8.8.5.11.9.25
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2256,7 +2256,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);//500011.1.4.8.8.5.11.9.26
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2274,7 +2274,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message);//500011.1.4.8.8.5.11.9.27
+                FillMessageObject("cimntpartcnfgent" + " : " + "GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
@@ -2293,7 +2293,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);//500011.1.4.8.8.5.11.9.28
+                FillMessageObject("cimntpartcnfgent" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2308,7 +2308,7 @@ namespace cimntpartcnfg_
             }
             catch (Exception ex)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);//500011.1.4.8.8.5.11.9.29
+                FillMessageObject("cimntpartcnfgent" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -2327,14 +2327,13 @@ namespace cimntpartcnfg_
             }
             catch (Exception exc)
             {
-                FillMessageObject("cimntpartcnfgent" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exc.Message);//500011.1.4.8.8.5.11.9.30
+                FillMessageObject("cimntpartcnfgent" + " : " + "ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exc.Message);
                 throw new Exception(exc.Message, exc);
             }
         }
 #endregion
 		#region "Message Processing"
 
-			//500011.1.4.6
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
 		{
 			//Function Summary: 
@@ -2368,7 +2367,6 @@ namespace cimntpartcnfg_
 			}
 			
 		}
-			//500011.1.4.6
 		#endregion "Message Processing"
         //BeginPerformTask Group
 #region "BeginPerformTask"
